@@ -7,8 +7,7 @@ using System.Xml;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
-using elvaVio.DataTypes.ProcessAgentTypes;
-using elvaVio.DataTypes.ScheduleTypes;
+using elvaVio.DataTypes.SchedulingTypes;
 using elvaVio.DataTypes.SoapHeaderTypes;
 using elvaVio.DataTypes.StorageTypes;
 using elvaVio.DataTypes.TicketingTypes;
