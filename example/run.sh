@@ -7,7 +7,7 @@ port=$(python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0));
 log=$(mktemp)
 mono stubs/bin/StubHost.exe "$port" >"$log" 2>&1 &
 host=$!
-trap 'kill $host 2>/dev/null; wait $host 2>/dev/null; rm -f "$log"' EXIT
+trap 'kill $host 2>/dev/null; wait $host 2>/dev/null || true; rm -f "$log"' EXIT
 until grep -q listening "$log"; do
 	kill -0 $host 2>/dev/null || { cat "$log"; exit 1; }
 	sleep 0.2
