@@ -6,6 +6,7 @@ using elvaVio.DataTypes.StorageTypes;
 using elvaVio.DataTypes.TicketingTypes;
 using elvaVio.Proxies.ISB;
 using Xunit;
+using static elvaVio.Tests.StandInHost;
 
 namespace elvaVio.Tests {
 
@@ -15,10 +16,6 @@ namespace elvaVio.Tests {
 
 		public InteractiveSBProxyTests(StandInHost host) {
 			this.host = host;
-		}
-
-		static string Unique(string name) {
-			return name + "-" + Guid.NewGuid().ToString("N");
 		}
 
 		[Fact]

@@ -44,6 +44,11 @@ namespace elvaVio.Tests {
 				AgentAuthHeaderValue = new AgentAuthHeader { agentGuid = "test-agent", coupon = Coupon(1) } };
 		}
 
+		// A name no other test uses, since the stand-ins keep their state for the whole run.
+		public static string Unique(string name) {
+			return name + "-" + Guid.NewGuid().ToString("N");
+		}
+
 		static Coupon Coupon(long couponId) {
 			return new Coupon { couponId = couponId, issuerGuid = "test-issuer", passkey = "test-passkey" };
 		}

@@ -5,6 +5,7 @@ using elvaVio.DataTypes.SchedulingTypes;
 using elvaVio.DataTypes.TicketingTypes;
 using elvaVio.Proxies.USS;
 using Xunit;
+using static elvaVio.Tests.StandInHost;
 
 namespace elvaVio.Tests {
 
@@ -14,10 +15,6 @@ namespace elvaVio.Tests {
 
 		public UserSchedulingProxyTests(StandInHost host) {
 			this.host = host;
-		}
-
-		static string Unique(string name) {
-			return name + "-" + Guid.NewGuid().ToString("N");
 		}
 
 		[Fact]
