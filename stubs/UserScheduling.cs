@@ -38,6 +38,7 @@ namespace elvaVio.Stubs {
 		[SoapDocumentMethod(Ns + "/RetrieveAvailableTimePeriods", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public TimePeriod[] RetrieveAvailableTimePeriods(string serviceBrokerGuid, string groupName, string labServerGuid, string clientGuid, DateTime startTime, DateTime endTime) {
 			Rules.Require(OperationAuthHeaderValue);
+			startTime = Local(startTime); endTime = Local(endTime);
 			List<TimePeriod> gaps = new List<TimePeriod>();
 			lock (gate) {
 				if (!credentialSets.ContainsKey(Tuple.Create(serviceBrokerGuid, groupName)) || !experimentInfos.ContainsKey(Tuple.Create(labServerGuid, clientGuid)))
@@ -57,6 +58,7 @@ namespace elvaVio.Stubs {
 		[SoapDocumentMethod(Ns + "/ListReservations", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public Reservation[] ListReservations(string serviceBrokerGuid, string userName, string labServerGuid, string labClientGuid, DateTime startTime, DateTime endTime) {
 			Rules.Require(OperationAuthHeaderValue);
+			startTime = Local(startTime); endTime = Local(endTime);
 			lock (gate) return reservations.Where(r => Overlaps(r, startTime, endTime)
 					&& (string.IsNullOrEmpty(userName) || r.userName == userName)
 					&& (string.IsNullOrEmpty(labServerGuid) || r.labServerGuid == labServerGuid)
@@ -69,6 +71,7 @@ namespace elvaVio.Stubs {
 		[SoapDocumentMethod(Ns + "/AddReservation", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public string AddReservation(string serviceBrokerGuid, string userName, string groupName, string labServerGuid, string labClientGuid, DateTime startTime, DateTime endTime) {
 			Rules.Require(OperationAuthHeaderValue);
+			startTime = Local(startTime); endTime = Local(endTime);
 			lock (gate) {
 				if (endTime <= startTime) return "the end time is not after the start time";
 				if (!credentialSets.ContainsKey(Tuple.Create(serviceBrokerGuid, groupName)))
@@ -87,6 +90,7 @@ namespace elvaVio.Stubs {
 		[SoapDocumentMethod(Ns + "/RevokeReservation", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public int RevokeReservation(string serviceBrokerGuid, string groupName, string labServerGuid, string labClientGuid, DateTime startTime, DateTime endTime, string message) {
 			Rules.Require(OperationAuthHeaderValue);
+			startTime = Local(startTime); endTime = Local(endTime);
 			lock (gate) return reservations.RemoveAll(r => r.groupName == groupName && r.labServerGuid == labServerGuid && r.labClientGuid == labClientGuid && Overlaps(r, startTime, endTime));
 		}
 
@@ -161,6 +165,11 @@ namespace elvaVio.Stubs {
 		[SoapDocumentMethod(Ns + "/RemoveLSSInfo", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public int RemoveLSSInfo(string lssGuid) {
 			return Remove(lssInfos, lssGuid);
+		}
+
+		// A time as this server's clock reads it: one sent in UTC is turned to local time; the others are local already.
+		static DateTime Local(DateTime time) {
+			return time.Kind == DateTimeKind.Utc ? time.ToLocalTime() : time;
 		}
 
 		static bool Overlaps(Reservation r, DateTime startTime, DateTime endTime) {

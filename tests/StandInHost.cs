@@ -23,8 +23,11 @@ namespace elvaVio.Tests {
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs", "bin", "StubHost.exe") + "\" " + port) {
-				UseShellExecute = false, RedirectStandardOutput = true });
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs", "bin", "StubHost.exe") + "\" " + port) {
+				UseShellExecute = false, RedirectStandardOutput = true };
+			// A clock of its own, as a server elsewhere has: times sent in UTC then differ from its local ones.
+			start.EnvironmentVariables["TZ"] = "Asia/Kolkata";
+			process = Process.Start(start);
 			if (process.StandardOutput.ReadLine() == null) throw new InvalidOperationException("the stand-in host did not start");
 			baseUrl = "http://127.0.0.1:" + port;
 		}

@@ -67,6 +67,7 @@ namespace elvaVio.Tests {
 			Reservation[] listed = uss.ListReservations(k[0], null, k[2], null, now.AddHours(-2), now.AddHours(3));
 			Assert.Equal(new[] { "ada", "bob" }, Array.ConvertAll(listed, r => r.userName));
 			Assert.Equal("bob", Assert.Single(uss.ListReservations(k[0], "bob", k[2], null, now.AddHours(-2), now.AddHours(3))).userName);
+			Assert.Equal(2, uss.ListReservations(k[0], null, k[2], null, now.AddHours(-2).ToUniversalTime(), now.AddHours(3).ToUniversalTime()).Length);
 
 			TimePeriod[] free = uss.RetrieveAvailableTimePeriods(k[0], k[1], k[2], k[3], now.AddHours(-2), now.AddHours(3));
 			Assert.Equal(new[] { now.AddHours(-2), now.AddMinutes(30), now.AddHours(2) }, Array.ConvertAll(free, p => p.startTime));
@@ -96,6 +97,7 @@ namespace elvaVio.Tests {
 			DateTime start = DateTime.Now.AddDays(1);
 			Assert.Equal("Reservation confirmed", uss.AddReservation(k[0], "ada", k[1], k[2], k[3], start, start.AddHours(1)));
 			Assert.Contains("overlaps", uss.AddReservation(k[0], "bob", k[1], k[2], k[3], start.AddMinutes(30), start.AddHours(2)));
+			Assert.Contains("overlaps", uss.AddReservation(k[0], "bob", k[1], k[2], k[3], start.AddMinutes(30).ToUniversalTime(), start.AddHours(2).ToUniversalTime()));
 			Assert.Contains("no credential set", uss.AddReservation(k[0], "bob", Unique("group"), k[2], k[3], start.AddHours(3), start.AddHours(4)));
 			Assert.Contains("not after", uss.AddReservation(k[0], "bob", k[1], k[2], k[3], start.AddHours(5), start.AddHours(5)));
 
